@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -224,14 +223,13 @@ namespace Avaliação
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnSair_Click;
                 Button btnSair = _btnSair;
                 if (btnSair != null)
-                    btnSair.Click -= value2;
+                    btnSair.Click -= btnSair_Click;
                 _btnSair = value;
                 btnSair = _btnSair;
                 if (btnSair != null)
-                    btnSair.Click += value2;
+                    btnSair.Click += btnSair_Click;
             }
         }
 
@@ -245,14 +243,13 @@ namespace Avaliação
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnLimpar_Click;
                 Button btnLimpar = _btnLimpar;
                 if (btnLimpar != null)
-                    btnLimpar.Click -= value2;
+                    btnLimpar.Click -= btnLimpar_Click;
                 _btnLimpar = value;
                 btnLimpar = _btnLimpar;
                 if (btnLimpar != null)
-                    btnLimpar.Click += value2;
+                    btnLimpar.Click += btnLimpar_Click;
             }
         }
 
@@ -268,14 +265,13 @@ namespace Avaliação
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnDiv_Click;
                 Button btnDiv = _btnDiv;
                 if (btnDiv != null)
-                    btnDiv.Click -= value2;
+                    btnDiv.Click -= btnDiv_Click;
                 _btnDiv = value;
                 btnDiv = _btnDiv;
                 if (btnDiv != null)
-                    btnDiv.Click += value2;
+                    btnDiv.Click += btnDiv_Click;
             }
         }
 
@@ -289,14 +285,13 @@ namespace Avaliação
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnMult_Click;
                 Button btnMult = _btnMult;
                 if (btnMult != null)
-                    btnMult.Click -= value2;
+                    btnMult.Click -= btnMult_Click;
                 _btnMult = value;
                 btnMult = _btnMult;
                 if (btnMult != null)
-                    btnMult.Click += value2;
+                    btnMult.Click += btnMult_Click;
             }
         }
 
@@ -310,14 +305,13 @@ namespace Avaliação
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnSub_Click;
                 Button btnSub = _btnSub;
                 if (btnSub != null)
-                    btnSub.Click -= value2;
+                    btnSub.Click -= btnSub_Click;
                 _btnSub = value;
                 btnSub = _btnSub;
                 if (btnSub != null)
-                    btnSub.Click += value2;
+                    btnSub.Click += btnSub_Click;
             }
         }
 
@@ -331,14 +325,13 @@ namespace Avaliação
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = btnSoma_Click;
                 Button btnSoma = _btnSoma;
                 if (btnSoma != null)
-                    btnSoma.Click -= value2;
+                    btnSoma.Click -= btnSoma_Click;
                 _btnSoma = value;
                 btnSoma = _btnSoma;
                 if (btnSoma != null)
-                    btnSoma.Click += value2;
+                    btnSoma.Click += btnSoma_Click;
             }
         }
 
